@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Declares no members, so objects carrying this component store no data.
+/// </summary>
+[System.Serializable]
+public class JSBlock2 : MonoBehaviour {
+}
