@@ -808,4 +808,148 @@ public partial class Project_4 : uScriptLogic
          uScriptDebug.Log("Possible infinite loop detected in uScript Project_4.uscript at Get Position and Rotation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
       }
    }
+   
+   /// <summary>
+   /// Puts the start prompt on the score label, then shows the logo through node 554.
+   /// </summary>
+   private void Relay_In_545 ()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         if (CheckDebugBreak("02c201f0-4f50-4935-b626-3a30af6287ff", "Concatenate", new ContinueExecution( Relay_In_545 ) ) == true )
+         {
+            return;
+         }
+         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_545.In( logic_uScriptAct_Concatenate_A_545, logic_uScriptAct_Concatenate_B_545, logic_uScriptAct_Concatenate_Separator_545, out logic_uScriptAct_Concatenate_Result_545 );
+         property_text_Detox_ScriptEditor_Parameter_text_546 = logic_uScriptAct_Concatenate_Result_545;
+         property_text_Detox_ScriptEditor_Parameter_text_546_Set_Refresh( );
+         bool test = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_545.Out;
+         if ( test == true )
+         {
+            Relay_True_554();
+         }
+         return;
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Project_4.uscript at Concatenate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// A beginning touch starts the game: onGrandStart opens the gates in nodes 562 and 566, and
+   /// node 558 hides the logo.
+   /// </summary>
+   private void Relay_True_550 ()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         if (CheckDebugBreak("1cc98a92-559e-4098-990f-2d68e54de20a", "Set Bool", new ContinueExecution( Relay_True_550 ) ) == true )
+         {
+            return;
+         }
+         logic_uScriptAct_SetBool_uScriptAct_SetBool_550.True( out logic_uScriptAct_SetBool_Target_550 );
+         onGrandStart = logic_uScriptAct_SetBool_Target_550;
+         bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_550.Out;
+         if ( test == true )
+         {
+            Relay_False_558();
+         }
+         return;
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Project_4.uscript at Set Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   private void Relay_True_554 ()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         if (CheckDebugBreak("bd473c47-0d08-44cc-b1c3-b4d72e3852af", "Set Bool", new ContinueExecution( Relay_True_554 ) ) == true )
+         {
+            return;
+         }
+         logic_uScriptAct_SetBool_uScriptAct_SetBool_554.True( out logic_uScriptAct_SetBool_Target_554 );
+         property_active_Detox_ScriptEditor_Parameter_active_549 = logic_uScriptAct_SetBool_Target_554;
+         property_active_Detox_ScriptEditor_Parameter_active_549_Set_Refresh( );
+         return;
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Project_4.uscript at Set Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   private void Relay_False_558 ()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         if (CheckDebugBreak("1221cdcb-9655-4d3d-838f-3e866ffd3a7d", "Set Bool", new ContinueExecution( Relay_False_558 ) ) == true )
+         {
+            return;
+         }
+         logic_uScriptAct_SetBool_uScriptAct_SetBool_558.False( out logic_uScriptAct_SetBool_Target_558 );
+         property_active_Detox_ScriptEditor_Parameter_active_557 = logic_uScriptAct_SetBool_Target_558;
+         property_active_Detox_ScriptEditor_Parameter_active_557_Set_Refresh( );
+         return;
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Project_4.uscript at Set Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// The seconds counter (231) runs on a fixed step only once the game has started.
+   /// </summary>
+   private void Relay_In_562 ()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         if (CheckDebugBreak("af05db6d-1d14-4871-ac89-222d3877300f", "Compare Bool", new ContinueExecution( Relay_In_562 ) ) == true )
+         {
+            return;
+         }
+         logic_uScriptCon_CompareBool_Bool_562 = onGrandStart;
+         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_562.In( logic_uScriptCon_CompareBool_Bool_562 );
+         bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_562.True;
+         if ( test == true )
+         {
+            Relay_In_231();
+         }
+         return;
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Project_4.uscript at Compare Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// The obstacle spawner (71) runs on a fixed step only once the game has started.
+   /// </summary>
+   private void Relay_In_566 ()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         if (CheckDebugBreak("65e61ca9-b8d4-447a-8258-af39fc765cad", "Compare Bool", new ContinueExecution( Relay_In_566 ) ) == true )
+         {
+            return;
+         }
+         logic_uScriptCon_CompareBool_Bool_566 = onGrandStart;
+         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_566.In( logic_uScriptCon_CompareBool_Bool_566 );
+         bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_566.True;
+         if ( test == true )
+         {
+            Relay_In_71();
+         }
+         return;
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Project_4.uscript at Compare Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
 }

@@ -329,4 +329,27 @@ public partial class Project_4 : uScriptLogic
             return;
         gameObject.active = this.property_active_Detox_ScriptEditor_Parameter_active_557;
     }
+    /// <summary>
+    /// Reads every scene-bound property back from its object, so the graph's values follow the scene.
+    /// </summary>
+    private void UpdateEditorValues ()
+        
+    {
+        property_text_Detox_ScriptEditor_Parameter_text_95 = property_text_Detox_ScriptEditor_Parameter_text_95_Get_Refresh();
+        property_material_Detox_ScriptEditor_Parameter_material_160 = property_material_Detox_ScriptEditor_Parameter_material_160_Get_Refresh();
+        property_active_Detox_ScriptEditor_Parameter_active_167 = property_active_Detox_ScriptEditor_Parameter_active_167_Get_Refresh();
+        property_active_Detox_ScriptEditor_Parameter_active_172 = property_active_Detox_ScriptEditor_Parameter_active_172_Get_Refresh();
+        property_active_Detox_ScriptEditor_Parameter_active_173 = property_active_Detox_ScriptEditor_Parameter_active_173_Get_Refresh();
+        property_active_Detox_ScriptEditor_Parameter_active_174 = property_active_Detox_ScriptEditor_Parameter_active_174_Get_Refresh();
+        property_text_Detox_ScriptEditor_Parameter_text_188 = property_text_Detox_ScriptEditor_Parameter_text_188_Get_Refresh();
+        property_active_Detox_ScriptEditor_Parameter_active_192 = property_active_Detox_ScriptEditor_Parameter_active_192_Get_Refresh();
+        property_active_Detox_ScriptEditor_Parameter_active_193 = property_active_Detox_ScriptEditor_Parameter_active_193_Get_Refresh();
+        property_text_Detox_ScriptEditor_Parameter_text_219 = property_text_Detox_ScriptEditor_Parameter_text_219_Get_Refresh();
+        property_active_Detox_ScriptEditor_Parameter_active_249 = property_active_Detox_ScriptEditor_Parameter_active_249_Get_Refresh();
+        property_active_Detox_ScriptEditor_Parameter_active_257 = property_active_Detox_ScriptEditor_Parameter_active_257_Get_Refresh();
+        property_text_Detox_ScriptEditor_Parameter_text_260 = property_text_Detox_ScriptEditor_Parameter_text_260_Get_Refresh();
+        property_text_Detox_ScriptEditor_Parameter_text_546 = property_text_Detox_ScriptEditor_Parameter_text_546_Get_Refresh();
+        property_active_Detox_ScriptEditor_Parameter_active_549 = property_active_Detox_ScriptEditor_Parameter_active_549_Get_Refresh();
+        property_active_Detox_ScriptEditor_Parameter_active_557 = property_active_Detox_ScriptEditor_Parameter_active_557_Get_Refresh();
+    }
 }

@@ -454,6 +454,28 @@ public new void Update()
       }
    }
 }
+/// <summary>
+/// True while a break is pending, so every node reached until then stops too. A node whose guid
+/// holds a breakpoint on the master component stops there once: its method is kept for Update to
+/// run on the next frame, and when it runs again there the node goes on.
+/// </summary>
+bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+{
+   if (true == m_Breakpoint) return true;
+   uScript_MasterComponent master = uScript_MasterComponent.LatestMaster.GetComponent<uScript_MasterComponent>();
+   if (!master.Breakpoints.Contains(guid)) return false;
+   if (master.CurrentBreakpoint == guid)
+   {
+      // Resumed here by the stored continuation: run the node this time.
+      master.CurrentBreakpoint = null;
+      return false;
+   }
+   master.CurrentBreakpoint = guid;
+   m_ContinueExecution = method;
+   m_Breakpoint = true;
+   Debug.Break();
+   return true;
+}
 public new void OnDestroy()
 {
    // This must list the same handlers that Awake adds. A node left subscribed keeps a reference to

@@ -15,7 +15,11 @@ public partial class Project_4 : uScriptLogic
     private GameObject parentGameObject;
     private uScript_GUI thisScriptsOnGuiListener;
     private bool m_RegisteredForEvents = false;
-    private Project_4.ContinueExecution m_ContinueExecution = Project_4.ContinueExecution.WhileIsTrue;
+    /// <summary>
+    /// A node stopped at a breakpoint, run again on the next frame.
+    /// </summary>
+    public delegate void ContinueExecution();
+    private Project_4.ContinueExecution m_ContinueExecution = null;
     private bool m_Breakpoint = false;
     /// <summary>
     /// Starts at zero on every new instance. It is instance state, so each instance of this logic
@@ -292,10 +296,10 @@ public partial class Project_4 : uScriptLogic
     private bool logic_uScriptAct_SetBool_Target_123 = true;
 
     /// <summary>
-    /// A time scale of 1 is normal speed. Setting game time with this value resumes time after a
-    /// pause or slowdown; 0 would freeze physics and timed delays.
+    /// A time scale of 0 stops the game at game over: physics, fixed steps and timed delays freeze
+    /// until the start chain (node 176) sets it back to 1.
     /// </summary>
-    private float logic_uScriptAct_SetGameTime_TimeScale_124 = (float)1;
+    private float logic_uScriptAct_SetGameTime_TimeScale_124 = (float)0;
 
     private GameObject logic_uScriptAct_AddForce_Target_126;
     private bool logic_uScriptAct_AddForce_UseForceMode_126;
@@ -363,9 +367,9 @@ public partial class Project_4 : uScriptLogic
     private bool logic_uScriptAct_SetBool_Target_194 = true;
 
     /// <summary>
-    /// Second time-scale setter, also 1. Both restore normal speed, so neither one slows the game.
+    /// Second game-over time-scale setter, also 0. Both stop the game; node 176 restores it.
     /// </summary>
-    private float logic_uScriptAct_SetGameTime_TimeScale_195 = (float)1;
+    private float logic_uScriptAct_SetGameTime_TimeScale_195 = (float)0;
 
     private int logic_uScriptCon_CompareInt_A_196;
     /// <summary>

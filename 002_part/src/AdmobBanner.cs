@@ -3,6 +3,10 @@ using UnityEngine;
 [System.Serializable]
 public partial class AdmobBanner : MonoBehaviour {
     
+    public string publisherId;
+    public float refreshRate;
+    public string testDevice;
+    
     public AdmobBanner()
     {
         // Unity runs this constructor before loading saved Inspector values, so those values
