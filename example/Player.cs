@@ -62,7 +62,7 @@ public static class Player
         if (word.Length == 2 && word[0] == "wait" && float.TryParse(word[1], NumberStyles.Float, c, out float seconds)) Wait(seconds);
         else if (word.Length == 3 && word[0] == "touch" && float.TryParse(word[1], NumberStyles.Float, c, out float x) && float.TryParse(word[2], NumberStyles.Float, c, out float y)) Touch(x, y);
         else if (word.Length == 2 && word[0] == "key" && Enum.TryParse(word[1], out KeyCode key) && Enum.IsDefined(key)) Key(key);
-        else if (word.Length >= 3 && word[0] == "hit") return Hit(string.Join(' ', word.Skip(1).Take(word.Length - 2)), word[^1]);
+        else if (word.Length == 3 && word[0] == "hit") return Hit(word[1], word[2]);
         else return false;
         return true;
     }

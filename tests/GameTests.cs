@@ -351,6 +351,9 @@ public class GameTests
         Assert.True(O("RestartButton").active);
         Assert.False(O("BestScore").active);
         Assert.Equal(0f, Time.timeScale);
+        Player.Key(KeyCode.R);
+        Assert.Equal("Touch to start", Label("Score"));
+        Assert.Equal(1f, Time.timeScale);
     }
 
     // Job 17
