@@ -34,7 +34,6 @@ namespace UnityEngine
 
     public struct ContactPoint
     {
-        public Vector3 point, normal;
     }
 
     /// <summary>What one object of a collision is told about the other.</summary>

@@ -13,7 +13,7 @@ namespace UnityEngine
         public static float maximumDeltaTime = 0.3333333f;
     }
 
-    public enum KeyCode { None = 0, Escape = 27, Space = 32, A = 97, D = 100, O = 111, Q = 113, R = 114, S = 115 }
+    public enum KeyCode { Escape = 27, Space = 32, A = 97, D = 100, O = 111, Q = 113, R = 114, S = 115 }
 
     public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
 
