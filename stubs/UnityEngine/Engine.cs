@@ -22,7 +22,7 @@ namespace UnityEngine
         public static int BreaksAsked;
 
         /// <summary>The objects of the loaded level, in the order they were made.</summary>
-        public static List<GameObject> SceneObjects { get { return s_Objects.FindAll(go => !go.m_Destroyed); } }
+        public static List<GameObject> SceneObjects { get { return new List<GameObject>(s_Objects); } }
 
         public static void RegisterLevel(int index, Action build) { s_Levels[index] = build; }
 
@@ -110,7 +110,7 @@ namespace UnityEngine
 
         internal static GameObject Find(string name)
         {
-            return s_Objects.Find(go => go.name == name && go.active && !go.m_Destroyed);
+            return s_Objects.Find(go => go.name == name && go.active);
         }
 
         internal static GameObject Prefab(string path) { return s_Prefabs.TryGetValue(path, out GameObject prefab) ? prefab : null; }
