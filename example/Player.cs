@@ -45,10 +45,11 @@ public static class Player
         Frame();
     }
 
-    /// <summary>The two named objects of the level collide; false when either is missing.</summary>
+    /// <summary>The newest active objects of the two names collide; false when either is missing.</summary>
     public static bool Hit(string a, string b)
     {
-        GameObject first = GameObject.Find(a), second = GameObject.Find(b);
+        GameObject Newest(string name) { return Engine.SceneObjects.LastOrDefault(go => go.name == name && go.active); }
+        GameObject first = Newest(a), second = Newest(b);
         if (first == null || second == null) return false;
         Engine.Collide(first, second);
         return true;

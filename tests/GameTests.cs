@@ -321,6 +321,7 @@ public class GameTests
         PlayerPrefs.SetInt("MaxScore", 7);
         Begin();
         Player.Wait(1.1f);
+        Player.Key(KeyCode.O);
         Player.Hit("ObstacleSP", "Stone");
         Player.Frame();
         Assert.True(O("Gameover").active);
